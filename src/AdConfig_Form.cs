@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using FacebotGUI.Controls;
 
 namespace FacebotGUI
 {
@@ -67,7 +68,7 @@ namespace FacebotGUI
 
         /// <summary>
         /// One dialog serves both edit and new, and its fields keep whatever was last assigned to
-        /// them.
+        /// them; "Novo" clears AdPath, so a new ad never overwrites the one edited last.
         /// </summary>
         private Forms.AdSetup setup = new Forms.AdSetup();
 
@@ -419,6 +420,7 @@ namespace FacebotGUI
         private void button_close_Click(object sender, EventArgs e)
         {
             ClearAdInfo(true);
+            setup.AdPath = null;
             setup.ShowDialog();
             UnloadAds();
             LoadAds();

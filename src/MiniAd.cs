@@ -1,4 +1,5 @@
 using FacebotGUI.Classes;
+using FacebotGUI.Controls;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;

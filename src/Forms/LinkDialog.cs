@@ -94,7 +94,7 @@ namespace FacebotGUI.Forms
                 return;
             }
             this.ResultURL = res;
-            if (this.chkViewStats.Enabled)
+            if (this.chkViewStats.Checked)
                 this.ResultURL += "#fb";
             this.Close();
         }

@@ -543,8 +543,10 @@ namespace FacebotGUI
             if (sfd.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(sfd.FileName))
             {
                 var pkg = new Classes.AdPackage(sfd.FileName);
+                // fbtmp is emptied first, so the package holds this ad alone.
+                if (System.IO.Directory.Exists(AppManager.DOCS + "/fbtmp"))
+                    System.IO.Directory.Delete(AppManager.DOCS + "/fbtmp", true);
                 System.IO.Directory.CreateDirectory(AppManager.DOCS + "/fbtmp");
-                // A random suffix keeps successive copies from colliding inside fbtmp.
                 Classes.IOUtil.Copy(SelectedAd.AdPath, AppManager.DOCS + "/fbtmp/ad" + new Random().Next());
                 pkg.Import(AppManager.DOCS + "/fbtmp");
             }

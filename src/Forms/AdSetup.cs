@@ -124,6 +124,9 @@ namespace FacebotGUI.Forms
             toolbox.tb = textbox_description;
             toolbox.AdTitle = Title;
             toolbox.AdOptimize += toolbox_AdOptimize;
+            // Beside this window, so the text box stays in view.
+            toolbox.StartPosition = FormStartPosition.Manual;
+            toolbox.Location = new System.Drawing.Point(Right, Top);
             toolbox.Show(this);
         }
 

@@ -77,6 +77,27 @@ namespace FacebotGUI.Tests
                 .Invoke(tile, new object[] { null, new MouseEventArgs(button, 1, 5, 5, 0) });
         }
 
+        /// <summary>Types a path into a file window and clicks its Save or Open button.</summary>
+        public static Action<Form> ChooseFile(string path)
+        {
+            return f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+
+        /// <summary>Lets the window's timers run for a while.</summary>
+        public static void Pump(int ms)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         /// <summary>Closes a message box, or any window, with the given answer.</summary>
         public static Action<Form> Reply(DialogResult result)
         {

@@ -29,5 +29,47 @@ namespace FacebotGUI.Tests
                 ads.Dispose();
             }
         }
+    
+        [Fact]
+        public void AnErrorOutOfTheMainWindowShowsTheCrashWindowWithIt()
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { timer.Stop(); throw new InvalidOperationException("falha de teste"); };
+            timer.Start();
+            // The crash window runs in a loop of its own, so another thread closes it.
+            var watcher = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 100; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    var crash = Application.OpenForms.OfType<Forms.AppCrashWindow>().FirstOrDefault();
+                    if (crash == null) continue;
+                    crash.Invoke(new Action(() => { shown = Ui.Find<TextBox>(crash, "textbox_detail").Text; Ui.Click(crash, "button_close"); }));
+                    return;
+                }
+            });
+            watcher.Start();
+            typeof(Form1).Assembly.GetType("FacebotGUI.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            Assert.StartsWith("System.InvalidOperationException: falha de teste", shown);
+            foreach (var main in Application.OpenForms.OfType<Form1>().ToArray())
+                main.Dispose();
+        }
+
+        [Fact]
+        public void SettingsReadTheirDefaultsUntilWrittenAndKeepNewlines()
+        {
+            var app = AppManager.Main;
+            string[] keys = { "time", "server_protocol", "server_host", "server_port", "isgd", "nada" };
+            foreach (string key in keys.Concat(new[] { "root" }))
+                System.IO.File.Delete(AppManager.DOCS + "/config/" + key);
+            Assert.Equal(new[] { "08:00", "http://", "localhost", "8080", "https://is.gd/", "" }, keys.Select(k => app[k]));
+            Assert.True(System.IO.Directory.Exists(app["root"]));
+            Assert.Equal(AppManager.DOCS + "/Anuncios", app["root"]);
+
+            app["time"] = "linha 1\nlinha 2\r\nção";
+            Assert.Equal("linha 1\nlinha 2\r\nção", new AppManager()["time"]);
+            app["time"] = "08:00";
+        }
     }
 }

@@ -132,20 +132,23 @@ namespace FacebotGUI.Tests
         }
 
         [Fact]
-        public void EditChangesTheTextKeepsTheFolderAndShowsTheChange()
+        public void EditChangesTheTextAndImagesKeepsTheFolderAndShowsTheChange()
         {
             string root = Ui.NewRoot();
             Ui.Ad(root, "Carro", "Carro usado\nR$ 100\nCanoas", "Antigo", "1.group/a.png");
+            string image = Ui.Ad(AppManager.DOCS, "fotos", "x", null, "nova.jpg") + "/nova.jpg";
             using (var main = new Form1())
             using (var ads = Ui.OpenAds(main))
             {
                 Ui.ClickTile(Ui.Tiles(ads)[0]);
-                Ui.Answer(Fill("Carro usado", "R$ 90", "Canoas", "Novo texto"));
+                Ui.Answer(f => Ui.Click(f, "button_images"), Ui.ChooseFile(image), Fill("Carro usado", "R$ 90", "Canoas", "Novo texto"));
                 Ui.Click(ads, "button_edit");
 
                 Assert.Equal(new[] { "Carro" }, Directory.GetDirectories(root).Select(Path.GetFileName));
                 Assert.Equal("Novo texto", Ui.Find<TextBox>(ads, "textbox_adDescription").Text);
                 Assert.Equal("R$ 90", Ui.Find<TextBox>(ads, "textbox_adPrice").Text);
+                Assert.Equal(2, Ui.Find<TabControl>(ads, "advImageDisplay").TabPages[0].Controls.Count);
+                Assert.True(File.Exists(root + "/Carro/1.group/nova.jpg"));
             }
         }
 

@@ -34,26 +34,26 @@ namespace FacebotGUI.Tests
         public void AnErrorOutOfTheMainWindowShowsTheCrashWindowWithIt()
         {
             string shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) => { timer.Stop(); throw new InvalidOperationException("falha de teste"); };
-            timer.Start();
-            // The crash window runs in a loop of its own, so another thread closes it.
-            var watcher = new System.Threading.Thread(() =>
+            // Program.Main runs on a thread of its own, as its message loops end that thread's use
+            // of windows; another thread closes the crash window.
+            var program = new System.Threading.Thread(() =>
             {
-                for (int i = 0; i < 100; i++)
-                {
-                    System.Threading.Thread.Sleep(100);
-                    var crash = Application.OpenForms.OfType<Forms.AppCrashWindow>().FirstOrDefault();
-                    if (crash == null) continue;
-                    crash.Invoke(new Action(() => { shown = Ui.Find<TextBox>(crash, "textbox_detail").Text; Ui.Click(crash, "button_close"); }));
-                    return;
-                }
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) => { timer.Stop(); throw new InvalidOperationException("falha de teste"); };
+                timer.Start();
+                typeof(Form1).Assembly.GetType("FacebotGUI.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+                foreach (var main in Application.OpenForms.OfType<Form1>().ToArray())
+                    main.Dispose();
             });
-            watcher.Start();
-            typeof(Form1).Assembly.GetType("FacebotGUI.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            program.Start();
+            for (int i = 0; i < 100 && shown == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                var crash = Application.OpenForms.OfType<Forms.AppCrashWindow>().FirstOrDefault();
+                crash?.Invoke(new Action(() => { shown = Ui.Find<TextBox>(crash, "textbox_detail").Text; Ui.Click(crash, "button_close"); }));
+            }
+            program.Join();
             Assert.StartsWith("System.InvalidOperationException: falha de teste", shown);
-            foreach (var main in Application.OpenForms.OfType<Form1>().ToArray())
-                main.Dispose();
         }
 
         [Fact]

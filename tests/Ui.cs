@@ -28,20 +28,35 @@ namespace FacebotGUI.Tests
 
         /// <summary>
         /// Runs each action, in order, on the next modal window that opens; the modal loop of
-        /// that window pumps the timer. Returns the titles of the windows it answered.
+        /// that window pumps the timer. A window already answered is answered again only once a
+        /// window that opened over it has closed and it has stayed on top for 300 ms, so a
+        /// window that is about to open in its place is not missed. Returns the windows' titles.
         /// </summary>
         public static List<string> Answer(params Action<Form>[] actions)
         {
             var queue = new Queue<Action<Form>>(actions);
             var titles = new List<string>();
-            Form last = null;
+            var answered = new Stack<Form>();
+            bool childClosed = false;
+            int idle = 0;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                if (last != null && !last.Visible) last = null;
+                while (answered.Count > 0 && !answered.Peek().Visible)
+                {
+                    answered.Pop();
+                    childClosed = true;
+                    idle = 0;
+                }
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (top == null || top == last) return;
-                last = top;
+                if (top == null) return;
+                if (answered.Count > 0 && answered.Peek() == top)
+                {
+                    if (!childClosed || ++idle < 6) return;
+                }
+                else
+                    answered.Push(top);
+                childClosed = false;
                 titles.Add(top.Text);
                 // Run from the window's own loop, so a window that the action opens doesn't
                 // block this timer.
@@ -110,7 +125,7 @@ namespace FacebotGUI.Tests
         /// </summary>
         public static string FakeProgram(string name)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "facebotgui-bin-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(AppManager.DOCS, "bin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.WriteAllText(dir + "/" + name, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"$0.args\"\n");
             Process.Start("chmod", "+x " + dir + "/" + name).WaitForExit();
@@ -130,7 +145,7 @@ namespace FacebotGUI.Tests
         /// <summary>A fresh folder set as the setting "root", the folder of ads.</summary>
         public static string NewRoot()
         {
-            string root = Path.Combine(Path.GetTempPath(), "facebotgui-root-" + Guid.NewGuid().ToString("N"));
+            string root = Path.Combine(AppManager.DOCS, "root-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(root);
             AppManager.Main["root"] = root;
             return root;

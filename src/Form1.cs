@@ -69,7 +69,7 @@ namespace FacebotGUI
             // 
             accounts.Dock = DockStyle.Left;
             accounts.Name = "accounts";
-            accounts.Size = new System.Drawing.Size(270, 361);
+            accounts.Size = new System.Drawing.Size(270, 561);
             accounts.TabIndex = 0;
             // 
             // groupbox_times
@@ -109,7 +109,7 @@ namespace FacebotGUI
             // 
             // Form1
             // 
-            ClientSize = new System.Drawing.Size(506, 361);
+            ClientSize = new System.Drawing.Size(506, 561);
             Controls.Add(accounts);
             Controls.Add(groupbox_times);
             Controls.Add(button_ads);

@@ -12,7 +12,6 @@ namespace FacebotGUI.Forms
 
         public string Url
         {
-            get => browser.Url?.ToString();
             set => browser.Navigate(value);
         }
 

@@ -135,13 +135,10 @@ namespace FacebotGUI
                 if (item.Replace(System.IO.Path.GetDirectoryName(item), "").Contains("_"))
                     continue;
 
-                // The index is consumed before the try, so it counts folders that passed the name
-                // filter.
-                i++;
-
+                MiniAd ad = null;
                 try
                 {
-                    MiniAd ad = new MiniAd();
+                    ad = new MiniAd();
                     ad.Dock = DockStyle.Left;
                     bool miniTumb = false;
 
@@ -213,7 +210,8 @@ namespace FacebotGUI
                     catch { }
 
                     ad.AdPath = item;
-                    ad.AdIndex = i;
+                    // Counted only once inf.txt is read, so AdIndex counts the tiles in panel1.
+                    ad.AdIndex = ++i;
 
                     // Right click stores the index for the context menu; left click reloads
                     // details only when the ad changes.
@@ -249,7 +247,15 @@ namespace FacebotGUI
                     // is the reverse of AdIndex.
                     ad.BringToFront();
                 }
-                catch { }
+                catch
+                {
+                    // A folder left out releases its tile and the thumbnail already loaded.
+                    if (ad != null)
+                    {
+                        ad.FirstImage?.Dispose();
+                        ad.Dispose();
+                    }
+                }
             }
             GC.Collect();
         }
@@ -339,11 +345,10 @@ namespace FacebotGUI
         {
             if (SelectedAd == null) return;
             ClearAdInfo(false);
-            // inf.txt lines: 0 title, 1 price, 2 optional location; fewer than two lines throws
-            // here.
+            // inf.txt lines: 0 title, 1 optional price, 2 optional location.
             var adInfo = System.IO.File.ReadAllLines(SelectedAd.AdPath + "/inf.txt", Form1.UTF8);
             textbox_adTitle.Text = adInfo[0];
-            textbox_adPrice.Text = adInfo[1];
+            textbox_adPrice.Text = adInfo.Length > 1 ? adInfo[1] : "";
             if (adInfo.Length > 2)
             {
                 textbox_adLocation.Text = adInfo[2];

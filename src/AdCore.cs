@@ -8,12 +8,18 @@ namespace FacebotGUI
     {
         /// <summary>
         /// Posts the ad in adPath to the server's /sendAd; callback gets the answer, or null when
-        /// the request failed.
+        /// the request failed or the folder holds no ad.
         /// </summary>
         public void SendToServer(string adPath, Action<string> callback)
         {
             AppManager app = AppManager.Main;
-            string[] inf = File.ReadAllLines(adPath + "/inf.txt", Form1.UTF8);
+            // A folder without a title in inf.txt is no ad (LoadAds leaves it out): nothing is sent.
+            string[] inf = File.Exists(adPath + "/inf.txt") ? File.ReadAllLines(adPath + "/inf.txt", Form1.UTF8) : new string[0];
+            if (inf.Length == 0)
+            {
+                callback?.Invoke(null);
+                return;
+            }
             var data = new Dictionary<string, string>();
             data.Add("userName", LicenseParser.Main.UserName);
             data.Add("key", LicenseParser.Main.ProductKey);

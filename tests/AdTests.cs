@@ -49,10 +49,10 @@ namespace FacebotGUI.Tests
         }
 
         [Fact]
-        public void AnAdWithoutTextOrImagesWarnsTwiceAndShowsTheDefaultPlace()
+        public void AnAdWithOnlyATitleWarnsTwiceAndShowsNoPriceAndTheDefaultPlace()
         {
             string root = Ui.NewRoot();
-            Ui.Ad(root, "Moto", "Moto\n50");
+            Ui.Ad(root, "Moto", "Moto");
 
             using (var main = new Form1())
             using (var ads = Ui.OpenAds(main))
@@ -60,6 +60,7 @@ namespace FacebotGUI.Tests
                 var titles = Ui.Answer(Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK));
                 Ui.ClickTile(Ui.Tiles(ads)[0]);
                 Assert.Equal(new[] { "Sem descrição", "Sem imagens" }, titles);
+                Assert.Equal("", Ui.Find<TextBox>(ads, "textbox_adPrice").Text);
                 Assert.Equal("Novo Hamburgo", Ui.Find<TextBox>(ads, "textbox_adLocation").Text);
             }
         }
@@ -220,6 +221,8 @@ namespace FacebotGUI.Tests
             string root = Ui.NewRoot();
             Ui.Ad(root, "A", "Carro usado\n100", "texto", "1.group/a.png");
             Ui.Ad(root, "B", "Moto nova\n100", "texto", "1.group/a.png");
+            for (int n = 0; n < 4; n++)
+                Directory.CreateDirectory(root + "/sem-inf" + n);
             string args = Ui.FakeProgram("anunciador");
             using (var main = new Form1())
             using (var ads = Ui.OpenAds(main))

@@ -120,7 +120,7 @@ namespace FacebotGUI.Tests
             Assert.Equal("Navegador", titles[1]);
 
             var buttons = new List<string>();
-            WithToolbox(phone + " " + site, t => Ui.Click(t, "btn_viewStats"), f => { buttons.AddRange(f.Controls.OfType<Button>().Select(b => b.Text.Trim())); f.Close(); });
+            WithToolbox(phone + " https://is.gd/semstats " + site, t => Ui.Click(t, "btn_viewStats"), f => { buttons.AddRange(f.Controls.OfType<Button>().Select(b => b.Text.Trim())); f.Close(); });
             Assert.Equal(new[] { "Telefone  <" + phone + ">", "URL       <" + site + ">" }, buttons.OrderBy(b => b));
         }
 

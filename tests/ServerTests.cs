@@ -25,6 +25,7 @@ namespace FacebotGUI.Tests
             Ui.Ad(root, "Carro", "Carro usado\nR$ 100\nPorto Alegre", "Único dono", "1.group/a.png");
             Ui.Ad(root, "Moto", "Moto\nR$ 50", "Revisada", "1.group/a.png");
             Ui.Ad(root, "__Velho", "Velho\n1", "x");
+            Directory.CreateDirectory(root + "/Vazio");
             using (var main = new Form1())
             using (var ads = Ui.OpenAds(main))
             {

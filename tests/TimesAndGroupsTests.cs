@@ -56,6 +56,12 @@ namespace FacebotGUI.Tests
                 main.Show();
                 Assert.Equal("07:30", Time(main, "07:30").Text);
             }
+            app["time"] = "";
+            using (var main = new Form1())
+            {
+                main.Show();
+                Assert.Empty(Ui.Find<DoubleBufferedPanel>(main, "panel_time_container").Controls);
+            }
         }
 
         [Fact]

@@ -114,9 +114,8 @@ namespace FacebotGUI.Controls {
 				return;
 			
 			app = AppManager.Main;
-			// Each ";"-separated part becomes a button, including one empty part when the stored
-			// value is empty.
-			foreach(string time in app["time"].Split(';')) {
+			// Each non-empty ";"-separated part becomes a button; an empty stored value gives none.
+			foreach(string time in app["time"].Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) {
 				AddTime(time);
 			}
 			// Set only after loading, so the buttons added from storage do not write back.

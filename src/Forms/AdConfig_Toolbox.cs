@@ -76,6 +76,7 @@ namespace FacebotGUI.Forms
             ld.ShowDialog();
             if (!string.IsNullOrEmpty(ld.ResultURL))
                 tb.AppendText(ld.ResultURL);
+            ld.Dispose();
         }
 
         private string[] GetLinks()
@@ -93,12 +94,9 @@ namespace FacebotGUI.Forms
                     if (link.Length < 38 && link.Length >= 16 && !link.Contains(" "))
                         links.Add(link);
                 }
-                // The next search starts at "#fb", or 3 past the current start when no "#fb"
-                // follows, so the loop always moves forward.
-                int tmp = i;
-                if (tmp <= 0)
-                    tmp = i_https + 3;
-                i_https = text.IndexOf("https://is.gd/", tmp);
+                // The next search starts just past the current start, so a link that begins before
+                // this one's "#fb" is still found.
+                i_https = text.IndexOf("https://is.gd/", i_https + 1);
             }
             return links.ToArray();
         }

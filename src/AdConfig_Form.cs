@@ -14,7 +14,7 @@ namespace FacebotGUI
         /// Backing field; assign through SelectedAd so the selection-dependent buttons stay in
         /// step.
         /// </summary>
-        private MiniAd __selected;
+        private MiniAd selectedAd;
 
         public AppManager app;
         public LaunchAd LaunchAdSoftware;
@@ -51,7 +51,7 @@ namespace FacebotGUI
 
             get
             {
-                return __selected;
+                return selectedAd;
             }
             set
             {
@@ -62,7 +62,7 @@ namespace FacebotGUI
                 button_closeAd.Enabled = e;
                 button_openFolder.Enabled = e;
                 btn_exportThis.Enabled = e;
-                __selected = value;
+                selectedAd = value;
             }
         }
 
@@ -140,26 +140,25 @@ namespace FacebotGUI
                 {
                     ad = new MiniAd();
                     ad.Dock = DockStyle.Left;
-                    bool miniTumb = false;
+                    bool hasThumbnail = false;
 
-                    string iFile = null;
+                    string imageFile = null;
 
                     // Reuses the thumbnail saved below; Windows paths ignore case, so ".BMP" finds
                     // "_FACEBOTTMB.bmp".
                     if (System.IO.File.Exists(item + "/_FACEBOTTMB.BMP"))
                     {
-                        var x = Classes.ImageManager.FromFile(item + "/_FACEBOTTMB.BMP");
-                        ad.FirstImage = x;
-                        miniTumb = true;
+                        ad.FirstImage = Classes.ImageManager.FromFile(item + "/_FACEBOTTMB.BMP");
+                        hasThumbnail = true;
                     }
                     else
                     {
                         // Looks for png, then jpg, then jpeg in "1.group"; [0] on an empty result
-                        // throws and leaves iFile null.
+                        // throws and leaves imageFile null.
                         try
                         {
                             // Caso contrario, carrega 
-                            iFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.png")[0];
+                            imageFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.png")[0];
                         }
                         catch {
                             // Falha ao recuperar imagens do diretorio.
@@ -168,18 +167,18 @@ namespace FacebotGUI
                         try
                         {
 
-                            if (String.IsNullOrEmpty(iFile))
+                            if (String.IsNullOrEmpty(imageFile))
                             {
-                                iFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.jpg")[0];
+                                imageFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.jpg")[0];
                             }
                         }
                         catch { }
 
                         try
                         {
-                            if (String.IsNullOrEmpty(iFile))
+                            if (String.IsNullOrEmpty(imageFile))
                             {
-                                iFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.jpeg")[0];
+                                imageFile = System.IO.Directory.GetFiles(item + "\\1.group", "*.jpeg")[0];
                             }
                         }
                         catch { }
@@ -187,24 +186,22 @@ namespace FacebotGUI
 
                     // A folder without inf.txt throws here, and the outer catch leaves it out of
                     // the panel.
-                    string title = System.IO.File.ReadAllLines(item + "/inf.txt")[0];
-                    ad.AdName = title;
+                    ad.AdName = System.IO.File.ReadAllLines(item + "/inf.txt")[0];
                     try {
-                        if (!miniTumb && !String.IsNullOrEmpty(iFile))
+                        if (!hasThumbnail && !String.IsNullOrEmpty(imageFile))
                         {
-                            var img = Classes.ImageManager.FromFile(iFile);
+                            var img = Classes.ImageManager.FromFile(imageFile);
                             // Thumbnail is a quarter of the source size, e.g. 800 x 600 becomes
                             // 200 x 150.
-                            var b_Img = new System.Drawing.Bitmap(img, img.Width / 4, img.Height / 4);
-                            b_Img.SetResolution(b_Img.Width / 4, b_Img.Height / 4);
-                            string down_miniaturePath = item + "/_FACEBOTTMB.bmp";
-                            b_Img.Save(down_miniaturePath, System.Drawing.Imaging.ImageFormat.Bmp);
-                            System.IO.File.SetAttributes(down_miniaturePath, System.IO.File.GetAttributes(down_miniaturePath) | System.IO.FileAttributes.Hidden);
+                            var thumbnail = new System.Drawing.Bitmap(img, img.Width / 4, img.Height / 4);
+                            thumbnail.SetResolution(thumbnail.Width / 4, thumbnail.Height / 4);
+                            string thumbnailPath = item + "/_FACEBOTTMB.bmp";
+                            thumbnail.Save(thumbnailPath, System.Drawing.Imaging.ImageFormat.Bmp);
+                            System.IO.File.SetAttributes(thumbnailPath, System.IO.File.GetAttributes(thumbnailPath) | System.IO.FileAttributes.Hidden);
                             // The scaled Bitmap is a separate copy, so the full-size source can be
                             // released now.
                             img.Dispose();
-                            img = null;
-                            ad.FirstImage = b_Img;
+                            ad.FirstImage = thumbnail;
                         }
                     }
                     catch { }
@@ -330,10 +327,9 @@ namespace FacebotGUI
 
                 foreach (var imageData in imageGroup.Images)
                 {
-                string path_ = imageData.Path;
-                    var itc = fromImage(path_);
-                    tp.Controls.Add(itc);
-                    itc.BringToFront();
+                    var imagePanel = fromImage(imageData.Path);
+                    tp.Controls.Add(imagePanel);
+                    imagePanel.BringToFront();
                     r++;
                 }
             }
@@ -392,7 +388,7 @@ namespace FacebotGUI
             }
         }
 
-        private void button_save_Click(object sender, EventArgs e)
+        private void button_edit_Click(object sender, EventArgs e)
         {
             if (SelectedAd != null)
             {
@@ -422,7 +418,7 @@ namespace FacebotGUI
         /// Handler of "Novo": drops the selection, opens the setup dialog, then rebuilds the list
         /// from disk.
         /// </summary>
-        private void button_close_Click(object sender, EventArgs e)
+        private void button_new_Click(object sender, EventArgs e)
         {
             ClearAdInfo(true);
             setup.AdPath = null;
@@ -484,7 +480,7 @@ namespace FacebotGUI
                 {
                     // The "__" prefix makes LoadAds skip the folder; removing it reactivates the
                     // ad.
-                    string nwPath = System.IO.Directory.GetParent(SelectedAd.AdPath) + "\\__" + name;
+                    string newPath = System.IO.Directory.GetParent(SelectedAd.AdPath) + "\\__" + name;
                     string adPath = SelectedAd.AdPath;
                     // Server delete goes first, while the ad's name is still available from the
                     // control.
@@ -495,7 +491,7 @@ namespace FacebotGUI
                     UnloadAds();
                     GC.Collect();
                     System.Threading.Thread.Sleep(100);
-                    System.IO.Directory.Move(adPath, nwPath);
+                    System.IO.Directory.Move(adPath, newPath);
                 }
                 catch (Exception)
                 {
@@ -531,11 +527,11 @@ namespace FacebotGUI
 
         private void btn_ImportAds_Click(object sender, EventArgs e)
         {
-            OpenFileDialog sfd = new OpenFileDialog();
-            sfd.Filter = "Pacote de anúncios|*.fbpack";
-            if (sfd.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(sfd.FileName))
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "Pacote de anúncios|*.fbpack";
+            if (ofd.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(ofd.FileName))
             {
-                var pkg = new Classes.AdPackage(sfd.FileName);
+                var pkg = new Classes.AdPackage(ofd.FileName);
                 pkg.Export(app["root"]);
                 RefreshAds();
             }
@@ -739,7 +735,7 @@ namespace FacebotGUI
             button_new.TabIndex = 1;
             button_new.Text = "Novo";
             button_new.UseVisualStyleBackColor = true;
-            button_new.Click += new EventHandler(button_close_Click);
+            button_new.Click += new EventHandler(button_new_Click);
             // 
             // button_edit
             // 
@@ -750,7 +746,7 @@ namespace FacebotGUI
             button_edit.TabIndex = 0;
             button_edit.Text = "Editar";
             button_edit.UseVisualStyleBackColor = true;
-            button_edit.Click += new EventHandler(button_save_Click);
+            button_edit.Click += new EventHandler(button_edit_Click);
             // 
             // textbox_adDescription
             // 

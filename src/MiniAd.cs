@@ -70,17 +70,12 @@ namespace FacebotGUI
             }
         }
 
-        private void button_delete_Click(object sender, EventArgs e)
-        {
-            DeleteAd();
-        }
-
         private void adImage_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void button_delete_Click_1(object sender, EventArgs e)
+        private void button_delete_Click(object sender, EventArgs e)
         {
             DeleteAd();
         }
@@ -158,7 +153,7 @@ namespace FacebotGUI
             button_delete.Size = new Size(24, 24);
             button_delete.TabIndex = 0;
             button_delete.TabStop = false;
-            button_delete.Click += button_delete_Click_1;
+            button_delete.Click += button_delete_Click;
 
             // toolTip1
             toolTip1.ToolTipTitle = "Apagar anúncio";

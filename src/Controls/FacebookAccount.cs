@@ -93,9 +93,9 @@ namespace FacebotGUI.Controls {
 			}
 			
 			// The record is kept under "fbk" plus the index, for example "fbk3".
-			string res = app["fbk"+this.Tag];
-			if(!string.IsNullOrEmpty(res)) {
-				this.Data = res;
+			string record = app["fbk"+this.Tag];
+			if(!string.IsNullOrEmpty(record)) {
+				this.Data = record;
 			}
 
 		}
@@ -136,15 +136,15 @@ namespace FacebotGUI.Controls {
 			Deleted.Invoke(this, EventArgs.Empty);
 		}
 
-		private int time;
+		private int lastErrorTime;
 		private void textbox_email_Leave(object sender, EventArgs e) {
 			// Checks within 100 ms of the last error are skipped, so a Leave raised right after
 			// the message closes does not show it again.
-			if (Environment.TickCount - time > 100) {
+			if (Environment.TickCount - lastErrorTime > 100) {
 				if(Email.Contains(" ") || !Email.Contains("@") || !Email.Contains(".")) {
 					checkbox_active.Checked = false;
 					Classes.Problem.ShowError("E-mail inválido! A conta foi desativada. Digite um e-mail válido e marque a opção \"Usar conta\".");
-					time = Environment.TickCount;
+					lastErrorTime = Environment.TickCount;
 				}
 			}
 		}

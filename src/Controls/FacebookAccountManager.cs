@@ -19,8 +19,8 @@ namespace FacebotGUI.Controls {
 			// With verify, no entry is added while an existing one has both e-mail and password
 			// empty.
 			if(verify && AccountsPanel.Controls.Count > 0) {
-				foreach(var a in AccountsPanel.Controls) {
-					if(((FacebookAccount)a).Empty) {
+				foreach(FacebookAccount a in AccountsPanel.Controls) {
+					if(a.Empty) {
 						Forms.CustomMessageBox.Show("Já existe uma conta vazia! Utilize esta!", "Impossível adicionar", "Error", false);
 						return;
 					}

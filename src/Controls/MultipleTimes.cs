@@ -9,7 +9,7 @@ namespace FacebotGUI.Controls {
 	public partial class MultipleTimes : UserControl {
 		AppManager app;
 		Button selectedTime;
-		bool __inited = false;
+		bool loaded = false;
 
 		public MultipleTimes() {
 			InitializeComponent();
@@ -94,7 +94,7 @@ namespace FacebotGUI.Controls {
 				b.Text = format(tp.Hour)+":"+format(tp.Minute);
 				// Editing changes only the text and raises no ControlAdded, so the list is written
 				// here.
-				if(!__inited) return;
+				if(!loaded) return;
 				app["time"] = this.TimeLine;
 			}
 		}
@@ -119,14 +119,14 @@ namespace FacebotGUI.Controls {
 				AddTime(time);
 			}
 			// Set only after loading, so the buttons added from storage do not write back.
-			__inited = true;
+			loaded = true;
 		}
 
 		/// <summary>
 		/// Also handles ControlRemoved, so removals rewrite the stored list.
 		/// </summary>
 		private void panel_time_container_ControlAdded(object sender, ControlEventArgs e) {
-			if(!__inited) return;
+			if(!loaded) return;
 			app["time"] = this.TimeLine;
 		}
 	}

@@ -90,7 +90,7 @@ namespace FacebotGUI.Forms
             this.linkWhatsapp.TabIndex = 6;
             this.linkWhatsapp.Tag = "WhatsApp";
             this.linkWhatsapp.UseVisualStyleBackColor = false;
-            this.linkWhatsapp.Click += new System.EventHandler(this.linkWhatsapp_Click);
+            this.linkWhatsapp.Click += new System.EventHandler(this.link_Click);
             // 
             // linkPhone
             // 
@@ -107,7 +107,7 @@ namespace FacebotGUI.Forms
             this.linkPhone.TabIndex = 7;
             this.linkPhone.Tag = "Telefone";
             this.linkPhone.UseVisualStyleBackColor = false;
-            this.linkPhone.Click += new System.EventHandler(this.linkWhatsapp_Click);
+            this.linkPhone.Click += new System.EventHandler(this.link_Click);
             // 
             // linkEmail
             // 
@@ -124,7 +124,7 @@ namespace FacebotGUI.Forms
             this.linkEmail.TabIndex = 8;
             this.linkEmail.Tag = "Email";
             this.linkEmail.UseVisualStyleBackColor = false;
-            this.linkEmail.Click += new System.EventHandler(this.linkWhatsapp_Click);
+            this.linkEmail.Click += new System.EventHandler(this.link_Click);
             // 
             // linkCustom
             // 
@@ -141,7 +141,7 @@ namespace FacebotGUI.Forms
             this.linkCustom.TabIndex = 9;
             this.linkCustom.Tag = "URL";
             this.linkCustom.UseVisualStyleBackColor = false;
-            this.linkCustom.Click += new System.EventHandler(this.linkWhatsapp_Click);
+            this.linkCustom.Click += new System.EventHandler(this.link_Click);
             // 
             // linkSms
             // 
@@ -158,7 +158,7 @@ namespace FacebotGUI.Forms
             this.linkSms.TabIndex = 10;
             this.linkSms.Tag = "SMS";
             this.linkSms.UseVisualStyleBackColor = false;
-            this.linkSms.Click += new System.EventHandler(this.linkWhatsapp_Click);
+            this.linkSms.Click += new System.EventHandler(this.link_Click);
             // 
             // label2
             // 

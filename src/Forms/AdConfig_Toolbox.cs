@@ -20,15 +20,15 @@ namespace FacebotGUI.Forms
         {
             InitializeComponent();
 
-            int bwidth = (int)360;
+            int panelWidth = 360;
             int x = 0;
             int y = 0;
-            int buttonSize = (int)30;
+            int buttonSize = 30;
 
             foreach (String emoji in EMOJIS)
             {
                 Button button = new Button();
-                button.Text = emoji.ToString();
+                button.Text = emoji;
                 button.Size = new Size(buttonSize, buttonSize);
                 button.Location = new Point(x, y);
                 button.Font = new Font("Segoe UI Emoji", 9f);
@@ -45,7 +45,7 @@ namespace FacebotGUI.Forms
                 // With 360 wide and 30 per button, a row wraps after x = 330, giving 12 buttons
                 // per row. The 29 emojis fill 3 rows (90 px), which fits the panel.
                 x += buttonSize;
-                if (x > bwidth - buttonSize)
+                if (x > panelWidth - buttonSize)
                 {
                     x = 0;
                     y += buttonSize;
@@ -68,7 +68,7 @@ namespace FacebotGUI.Forms
         /// All five link buttons share this handler, and their Tag picks the dialog's default link
         /// type. Without a title, the ad name is "ad_" plus six random digits.
         /// </summary>
-        private void linkWhatsapp_Click(object sender, EventArgs e)
+        private void link_Click(object sender, EventArgs e)
         {
             LinkDialog ld = new LinkDialog();
             ld.SetDefault((sender as Control).Tag as string);
@@ -138,18 +138,18 @@ namespace FacebotGUI.Forms
 
                 foreach (string link in links)
                 {
-                    SpecialLink sp = SpecialLink.Find(SpecialLink.GetLongURL(link));
+                    SpecialLink specialLink = SpecialLink.Find(SpecialLink.GetLongURL(link));
 
                     // Pad the link name with spaces
                     int i_spaces = 10;
                     // Names of 10 or more characters get no padding.
-                    i_spaces -= sp.Name.Length;
+                    i_spaces -= specialLink.Name.Length;
                     string spaces = "";
                     for (int i = 0; i < i_spaces; i++)
                         spaces += " ";
 
                     // Format link
-                    string text = "    " + sp.Name + spaces + "<" + link + ">";
+                    string text = "    " + specialLink.Name + spaces + "<" + link + ">";
 
                     // Add button 
                     Button slinkBtn = new Button();

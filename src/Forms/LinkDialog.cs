@@ -107,7 +107,7 @@ namespace FacebotGUI.Forms
             // The old text is cleared before the mask changes, so earlier input is not refitted
             // into the new mask.
             this.urlValue.Text = "";
-            this.urlValue.Mask = (mask);
+            this.urlValue.Mask = mask;
             this.Selected = link;
         }
 

@@ -41,8 +41,8 @@ namespace FacebotGUI.Controls {
 			var exeName = Process.GetCurrentProcess().ProcessName + ".exe";
 			// Written under the current user for this executable's name, and rewritten on every
 			// construction.
-			using(RegistryKey Key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION")) {
-				Key.SetValue(exeName, 99999, RegistryValueKind.DWord);
+			using(RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION")) {
+				key.SetValue(exeName, 99999, RegistryValueKind.DWord);
 			}
 		}
 
@@ -64,18 +64,17 @@ namespace FacebotGUI.Controls {
 			this.ScriptErrorsSuppressed = true;
 			this.ObjectForScripting = API;
 			this.IsWebBrowserContextMenuEnabled = false;
-			this.WebBrowserShortcutsEnabled = false;
 			API.browser = this;
 
-			this.PreviewKeyDown += WebBrowserIE12_PreviewKeyDown;
-			this.DocumentCompleted += WebBrowserIE12_DocumentCompleted;
-			this.Navigated += WebBrowserIE12_Navigated;
+			this.PreviewKeyDown += PlusBrowser_PreviewKeyDown;
+			this.DocumentCompleted += PlusBrowser_DocumentCompleted;
+			this.Navigated += PlusBrowser_Navigated;
 
 		}
 		
 
 		//Navigated Event Handler
-		private void WebBrowserIE12_Navigated(object sender, WebBrowserNavigatedEventArgs e) {
+		private void PlusBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e) {
 			// Load javascript library if there's no loaded one in ths current document context
 			if((string)Eval("typeof window."+SIGNATURE+";") == "undefined") {
 				// The flag marks this document as injected, so later Navigated events for it skip
@@ -96,7 +95,7 @@ namespace FacebotGUI.Controls {
 		}
 
 		// KeyDown event Handler
-		private void WebBrowserIE12_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
+		private void PlusBrowser_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {
 			// Intercept F5 key to perform a full browser refresh
 			if(e.KeyCode == Keys.F5) {
 				// F5 navigates to the current URL again instead of using the control's own
@@ -106,7 +105,7 @@ namespace FacebotGUI.Controls {
 		}
 
 		//DocumentCompleted Event Handler
-		private void WebBrowserIE12_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) {
+		private void PlusBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) {
 		}
 	}
 }
